@@ -194,7 +194,7 @@ namespace WXAR
 
         private void progressBar_Click(object sender, EventArgs e)
         {
-
+            checkBox1.Checked = !checkBox1.Checked;
         }
 
         /// <summary>

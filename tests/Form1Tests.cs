@@ -128,5 +128,27 @@ namespace WXAR.Tests
                 Assert.Equal("Remove", Field<GroupBox>(form, "groupBox2").Text);
             }
         }
+
+        [Fact]
+        public void ShowLogAndProgressBarToggleTheLogTogether()
+        {
+            using (var form = new Form1())
+            {
+                form.Show();
+                var showLog = Field<CheckBox>(form, "checkBox1");
+                showLog.Checked = true;
+                Assert.Equal(372, form.Height);
+                showLog.Checked = false;
+                Assert.Equal(254, form.Height);
+
+                var click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                click.Invoke(Field<ProgressBar>(form, "progressBar"), new object[] { EventArgs.Empty });
+                Assert.Equal(372, form.Height);
+                Assert.True(showLog.Checked);
+                click.Invoke(Field<ProgressBar>(form, "progressBar"), new object[] { EventArgs.Empty });
+                Assert.Equal(254, form.Height);
+                Assert.False(showLog.Checked);
+            }
+        }
     }
 }
