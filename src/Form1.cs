@@ -111,6 +111,7 @@ namespace WXAR
                     // This blocks the UI thread until PowerShell exits. The exit code is not read,
                     // so "Done." is logged whether or not the package command succeeded.
                     p.WaitForExit();
+                    p.Dispose();
                     progressBar.Value = 80;
                     button.Text = originalText;
                     logBox.AppendText("Done.\n");
@@ -172,6 +173,7 @@ namespace WXAR
                     p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     p.Start();
                     p.WaitForExit();
+                    p.Dispose();
                     progressBar.Value = 80;
                     button.Text = originalText;
                     logBox.AppendText("Done.\n");
