@@ -306,7 +306,7 @@ namespace WXAR
             this.installModeBox.Text = "Install Mode (May not work)";
             this.toolTip1.SetToolTip(this.installModeBox, "Note: Sometimes an app may not properly reinstall. In this case, use the store to reinstall them.");
             this.installModeBox.UseVisualStyleBackColor = true;
-            this.installModeBox.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.installModeBox.CheckedChanged += new System.EventHandler(this.installModeBox_CheckedChanged);
             // 
             // logBox
             // 

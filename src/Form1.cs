@@ -239,7 +239,7 @@ namespace WXAR
             toggleLog();
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void installModeBox_CheckedChanged(object sender, EventArgs e)
         {
             toggleInstall();
         }
